@@ -1,0 +1,47 @@
+namespace IntegrationLayer.OrganisationSystem {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3062.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="AttributListeType", Namespace="urn:oio:sts:organisation:organisationfunktion:1.1.3.0")]
+    public partial class AttributListeType8 : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private EgenskabType6[] egenskabField;
+        
+        private LokalUdvidelseType lokalUdvidelseField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Egenskab", Order=0)]
+        public EgenskabType6[] Egenskab {
+            get {
+                return this.egenskabField;
+            }
+            set {
+                this.egenskabField = value;
+                this.RaisePropertyChanged("Egenskab");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:oio:sagdok:3.0.0", Order=1)]
+        public LokalUdvidelseType LokalUdvidelse {
+            get {
+                return this.lokalUdvidelseField;
+            }
+            set {
+                this.lokalUdvidelseField = value;
+                this.RaisePropertyChanged("LokalUdvidelse");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

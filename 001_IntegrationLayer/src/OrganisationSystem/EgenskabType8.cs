@@ -1,0 +1,75 @@
+namespace IntegrationLayer.OrganisationSystem {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3062.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="EgenskabType", Namespace="urn:oio:sts:organisation:interessefaellesskab:1.1.3.0")]
+    public partial class EgenskabType8 : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private VirkningType virkningField;
+        
+        private string brugervendtNoegleTekstField;
+        
+        private string interessefaellesskabNavnField;
+        
+        private string interessefaellesskabTypeTekstField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:oio:sagdok:3.0.0", Order=0)]
+        public VirkningType Virkning {
+            get {
+                return this.virkningField;
+            }
+            set {
+                this.virkningField = value;
+                this.RaisePropertyChanged("Virkning");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:oio:sagdok:3.0.0", Order=1)]
+        public string BrugervendtNoegleTekst {
+            get {
+                return this.brugervendtNoegleTekstField;
+            }
+            set {
+                this.brugervendtNoegleTekstField = value;
+                this.RaisePropertyChanged("BrugervendtNoegleTekst");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:oio:sagdok:3.0.0", Order=2)]
+        public string InteressefaellesskabNavn {
+            get {
+                return this.interessefaellesskabNavnField;
+            }
+            set {
+                this.interessefaellesskabNavnField = value;
+                this.RaisePropertyChanged("InteressefaellesskabNavn");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:oio:sagdok:3.0.0", Order=3)]
+        public string InteressefaellesskabTypeTekst {
+            get {
+                return this.interessefaellesskabTypeTekstField;
+            }
+            set {
+                this.interessefaellesskabTypeTekstField = value;
+                this.RaisePropertyChanged("InteressefaellesskabTypeTekst");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
