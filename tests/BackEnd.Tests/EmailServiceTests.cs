@@ -90,7 +90,7 @@ public class EmailServiceTests : IDisposable
         Assert.ThrowsAny<SocketException>(() => new EmailService().Send(1, 2));
     }
 
-    private static int FreePort()
+    internal static int FreePort()
     {
         var listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
