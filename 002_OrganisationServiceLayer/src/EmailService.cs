@@ -45,7 +45,7 @@ namespace Organisation.ServiceLayer
                 // Passing true sends QUIT so the server closes the session cleanly.
                 client.Disconnect(true);
 
-                log.InfoFormat("Email sent to {0}, subject: '{1}'", emailSettings.Recipient, emailSettings.Subject);
+                log.InfoFormat("Email sent to {0}, subject: '{1}'", emailSettings.Recipient, message.Subject);
             }
             catch (Exception ex)
             {

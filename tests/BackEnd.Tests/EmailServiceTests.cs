@@ -1,6 +1,9 @@
 using System.Buffers;
 using System.Net;
 using System.Net.Sockets;
+using log4net;
+using log4net.Appender;
+using log4net.Config;
 using MimeKit;
 using Organisation.IntegrationLayer;
 using Organisation.ServiceLayer;
@@ -50,6 +53,9 @@ public class EmailServiceTests : IDisposable
     [Fact]
     public void Send_MailsTheCountsToTheRecipient()
     {
+        var log = new MemoryAppender();
+        BasicConfigurator.Configure(LogManager.GetRepository(typeof(EmailService).Assembly), log);
+
         new EmailService().Send(12, 345);
 
         var message = Assert.Single(store.Messages);
@@ -58,6 +64,7 @@ public class EmailServiceTests : IDisposable
         Assert.Contains("OUs: 12", message.HtmlBody);
         Assert.Contains("Users: 345", message.HtmlBody);
         Assert.Equal(new[] { "sync:secret" }, logins);
+        Assert.Contains(log.GetEvents(), e => e.RenderedMessage == "Email sent to ops@example.org, subject: '" + message.Subject + "'");
     }
 
     [Fact]
